@@ -15,5 +15,10 @@ namespace Game_AddUp
             Form1 form = new Form1(false);
             form.Show();
         }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            new Form6().Show();
+        }
     }
 }
