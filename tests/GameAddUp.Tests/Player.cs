@@ -11,20 +11,25 @@ using Xunit;
 namespace Game_AddUp.Tests
 {
     // Plays the program as a player does: it starts the start window as Program.Main does and
-    // clicks through the windows the program opens. Every window is closed when a test ends.
+    // clicks through the windows the program opens. Every window is closed when a test ends,
+    // and the high-score file is put back as it was.
     public class Player : IDisposable
     {
+        private string highScores;
+
         public Player()
         {
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            highScores = File.ReadAllText("HighScores.xml");
         }
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
             {
                 form.Close();
             }
+            File.WriteAllText("HighScores.xml", highScores);
         }
 
         internal Form2 start()

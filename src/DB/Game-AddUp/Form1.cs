@@ -8,6 +8,7 @@ namespace Game_AddUp
     {
         private string[] levels = { "level1.xml", "level2.xml" };
         private int level = 0;
+        private ButtonPannal board;
 
         public Form1(bool random)
         {
@@ -27,14 +28,13 @@ namespace Game_AddUp
 
         private void loadLevel(ButtonPannal board)
         {
-            Utilizer utilizer = new Utilizer();
-            ButtonPannal oldBoard = utilizer.getButtonPannalFromForm(this);
-            if (oldBoard != null)
+            if (this.board != null)
             {
-                board.score = oldBoard.score;
-                oldBoard.Dispose();
-                utilizer.getButtonPaneFromForm(this).Dispose();
+                board.score = this.board.score;
+                this.board.Dispose();
+                new Utilizer().getButtonPaneFromForm(this).Dispose();
             }
+            this.board = board;
             ButtonPane pane = new ButtonPane(1, 1, this);
             pane.myParent = this;
             pane.getPaneFromXMLData(levels[level]);
@@ -55,7 +55,7 @@ namespace Game_AddUp
 
         public int getScore()
         {
-            return new Utilizer().getButtonPannalFromForm(this).score;
+            return board.score;
         }
 
         public void showCurrentValue(string value)
