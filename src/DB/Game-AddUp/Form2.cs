@@ -18,11 +18,21 @@ namespace Game_AddUp
             dataGridView1.DataSource = new ScoreManager(file, 0, textBox1.Text).getHighScores();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void playGame(bool random)
         {
-            Form1 form = new Form1(false);
+            Form1 form = new Form1(random);
             form.Disposed += new EventHandler(form1_Disposed);
             form.Show();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            playGame(false);
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            playGame(true);
         }
 
         private void form1_Disposed(object sender, EventArgs e)
