@@ -9,6 +9,7 @@ namespace Game_AddUp
         public Size position;
         public int amount;
         private string labelText;
+        private static Image ball;
 
         public BIButton()
         {
@@ -19,7 +20,8 @@ namespace Game_AddUp
             this.Size = new Size(37, 37);
             this.Font = new Font("Microsoft Sans Serif", 15F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.ForeColor = Color.White;
-            this.Image = Image.FromFile("media/ball.png");
+            if (ball == null) ball = Image.FromFile("media/ball.png");
+            this.Image = ball;
         }
         public int getAmount()
         {

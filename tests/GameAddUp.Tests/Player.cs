@@ -39,9 +39,10 @@ namespace Game_AddUp.Tests
             return form;
         }
 
-        internal Form1 play(Form2 start)
+        // Play, or another button of the start window that opens a game window
+        internal Form1 play(Form2 start, string button = "button1")
         {
-            click(start, "button1");
+            click(start, button);
             return Application.OpenForms.OfType<Form1>().Last();
         }
 

@@ -6,21 +6,15 @@ namespace Game_AddUp.Tests
 {
     public class RandomBoardTest : Player
     {
-        private Form1 playRandom(Form2 startWindow)
-        {
-            click(startWindow, "button3");
-            return Application.OpenForms.OfType<Form1>().Last();
-        }
-
         [Fact]
         public void ARandomBoardIsNewEachTimeAndPlaysAsALevel()
         {
             Form2 startWindow = start();
-            Form1 game = playRandom(startWindow);
+            Form1 game = play(startWindow, "button3");
             string[] cells = boardText(game);
             Assert.Equal(100, cells.Length);
             Assert.All(cells, text => Assert.InRange(int.Parse(text), 0, 11));
-            Assert.NotEqual(cells, boardText(playRandom(startWindow)));
+            Assert.NotEqual(cells, boardText(play(startWindow, "button3")));
 
             BIButton empty = board(game).Controls.OfType<BIButton>().First(b => b.LabelText == "10");
             bar(game, "3").PerformClick();
