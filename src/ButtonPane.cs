@@ -18,7 +18,7 @@ namespace Game_AddUp
         {
             int count = 0;
             this.Width = 80* bWidth;
-            this.Height = 37 * bHeight;
+            this.Height = CELLH * bHeight;
             for (int i = 0; i < bHeight; i++)
             {
                 for (int j = 0; j < bWidth; j++)
@@ -38,7 +38,7 @@ namespace Game_AddUp
                         setAmount(BTable[i,j]);
                         this.Controls.Add(BTable[i, j]);
                         BTable[i, j].Left = j *80;
-                        BTable[i, j].Top = i * 37;
+                        BTable[i, j].Top = i * CELLH;
                         BTable[i,j].Width = 80;
                         BTable[i, j].Visible = true;
                         count++;

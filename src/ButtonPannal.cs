@@ -94,15 +94,15 @@ namespace Game_AddUp
         }
         public virtual ButtonPannal getCurrentPanel()
         {
-            this.Width = CELLH*bWidth;
-            this.Height = CELLW*bHeight;
+            this.Width = CELLW*bWidth;
+            this.Height = CELLH*bHeight;
             for (int i = 0; i < bHeight; i++)
             {
                 for (int j = 0; j < bWidth; j++)
                 {
                     this.Controls.Add(BTable[i, j]);
-                    BTable[i, j].Left = j * 37;
-                    BTable[i, j].Top = i * 37;
+                    BTable[i, j].Left = j * CELLW;
+                    BTable[i, j].Top = i * CELLH;
                     BTable[i,j].Visible=true;
                 }
             }
@@ -200,14 +200,14 @@ namespace Game_AddUp
             }
             else return null;
         }
-        protected void Change1(BIButton bib)
+        protected void glowButton(BIButton bib)
         {
             if (bib != null)
             {
                 bib.ForeColor = System.Drawing.Color.Black;
             }
         }
-        protected void Change2(BIButton bib)
+        protected void unGlowButton(BIButton bib)
         {
             if (bib != null)
             {
@@ -216,32 +216,30 @@ namespace Game_AddUp
         }
         protected void glow(object sender, EventArgs e)
         {
-            this.Change1((BIButton)sender);
+            this.glowButton((BIButton)sender);
 
             BIButton[] adjs = getAdjArray((BIButton)sender);
             foreach (BIButton bib in adjs)
             {
-                Change1(bib);
+                glowButton(bib);
             }
         }
         protected void unGlow(object sender, EventArgs e)
         {
-            BIButton bib;
             foreach (BIButton b in BTable)
             {
                 if (b != null)
                 {
-                    bib = b;
-                    this.Change2(bib);
+                    this.unGlowButton(b);
                 }
             }
 
-            this.Change2((BIButton)sender);
+            this.unGlowButton((BIButton)sender);
             BIButton[] adjs = getAdjArray((BIButton)sender);
  
             foreach (BIButton bibs in adjs)
             {
-                Change2(bibs);
+                unGlowButton(bibs);
 
             }
 
@@ -253,9 +251,9 @@ namespace Game_AddUp
         protected void addUp(object sender, EventArgs e)
         {
             int buttonsEffected = 0;
-            int logValue = Convert.ToInt32(((BIButton)sender).LabelText);
+            int buttonValue = Convert.ToInt32(((BIButton)sender).LabelText);
              
-            if (logValue == 10&&active)
+            if (buttonValue == 10&&active)
             {
                 active = false;
                 
@@ -317,7 +315,7 @@ namespace Game_AddUp
                 else if (getTotalSelectionAmount() == 0)
                 {
                     playLaugh.PlayLooping();
-                    DialogResult r =MessageBox.Show("Nice try again! Do you want to play the level again.","Game over");
+                    MessageBox.Show("Nice try again! Do you want to play the level again.","Game over");
                     playLaugh.Stop();
                     myParent.Dispose();
                 }
@@ -356,8 +354,8 @@ namespace Game_AddUp
             int i = 0;
             foreach (BIButton b in BTable)
             {
-                int logValue = Convert.ToInt32(b.LabelText);
-                if (logValue > -1 && logValue < 10) i += logValue;
+                int buttonValue = Convert.ToInt32(b.LabelText);
+                if (buttonValue > -1 && buttonValue < 10) i += buttonValue;
             }
         
             return i;
@@ -383,14 +381,14 @@ namespace Game_AddUp
         {
             BIButton[] adjs = new BIButton[8];
 
-            adjs[0] = (getLeftButton(sender));
-            adjs[1] = (getRightButton(sender));
-            adjs[2] = (getUpButton(sender));
-            adjs[3] = (getDownButton(sender));
-            adjs[4] = (getLeftUpButton(sender));
-            adjs[5] = (getLeftDownButton(sender));
-            adjs[6]=(getRightUpButton(sender));
-            adjs[7]=(getRightDownButton(sender));
+            adjs[0] = getLeftButton(sender);
+            adjs[1] = getRightButton(sender);
+            adjs[2] = getUpButton(sender);
+            adjs[3] = getDownButton(sender);
+            adjs[4] = getLeftUpButton(sender);
+            adjs[5] = getLeftDownButton(sender);
+            adjs[6]=getRightUpButton(sender);
+            adjs[7]=getRightDownButton(sender);
             return adjs;
         }
     }
