@@ -27,8 +27,8 @@ namespace Game_AddUp
             XmlElement docu = document.DocumentElement;
             reader.Close();
             XmlNode node = docu.ChildNodes[docu.ChildNodes.Count - 1];
-            Int32 temp = Convert.ToInt32(node.Attributes[1].Value);
-            if (temp < score)
+            int lowestScore = Convert.ToInt32(node.Attributes[1].Value);
+            if (lowestScore < score)
             {
                 return true;
             }
@@ -51,21 +51,20 @@ namespace Game_AddUp
             //start with the value to be inserted.
             //the lowest score gets pushed out
             string tempName = name;
-            Int32 tempScore = score;
+            int tempScore = score;
 
             for (int i = 0; i < highScoreTable.Rows.Count; i++)
             {
-                Int32 currentScore = Convert.ToInt32(highScoreTable.Rows[i][1].ToString());
+                int currentScore = Convert.ToInt32(highScoreTable.Rows[i][1].ToString());
                 if (currentScore < tempScore)
                 {
                     //put the held score and name at the current index
                     //and carry the displaced one further down
-                    Int32 holderScore=Convert.ToInt32(highScoreTable.Rows[i][1].ToString());
                     string holderString =(string) highScoreTable.Rows[i][0];
                     highScoreTable.Rows[i][0] = tempName;
                     highScoreTable.Rows[i][1] = tempScore.ToString();
                     tempName = holderString;
-                    tempScore=holderScore;
+                    tempScore=currentScore;
                 }
             }
             TextWriter writer = new StreamWriter(file);
